@@ -1,0 +1,6 @@
+namespace FC.Data
+{
+	public class ChapterLevelData
+	{
+	}
+}

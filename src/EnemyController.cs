@@ -1,0 +1,6 @@
+namespace FC.Element
+{
+	public class EnemyController
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace FC.Data
+{
+	public enum LevelPlayerMode
+	{
+	}
+}
